@@ -1,0 +1,21 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Declares nothing beyond empty Start and Update, so any behaviour comes from CheckBase.
+/// </summary>
+public class SkyCheck : CheckBase 
+{
+
+	
+	void Start ()
+	{
+
+	}
+	
+
+	void Update () 
+	{
+	
+	}
+}
