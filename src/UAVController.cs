@@ -295,7 +295,7 @@ public class UAVController : MonoBehaviour
     public bool SetUavForce(float updownF,float forwardbackF,float lrForce)
     {
         // A new call cancels any pending one, so only the latest values are applied.
-        if (_delayFlyIE != null)
+        if (_delayFlyIE != null && flyState != 1)
         {
             StopCoroutine(_delayFlyIE);
             _delayFlyIE= null;

@@ -1,0 +1,6 @@
+public enum AutoSizeType
+{
+    WidthAndHeight,
+    WidthOnly,
+    HeightOnly
+}

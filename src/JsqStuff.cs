@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class JsqStuff : MonoBehaviour
+{
+    public GameObject Jsq;
+    public GameObject Door;
+}

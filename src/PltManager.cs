@@ -1,0 +1,5 @@
+public class PltManager : SingletonMono<PltManager>
+{
+    public bool IsRun;
+    public int DebugMode;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class RouteCar : MonoBehaviour
+{
+    public bool SelectedCar;
+}

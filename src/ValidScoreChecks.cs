@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ValidScoreChecks : MonoBehaviour
+{
+    public ScoreCheck[] Valids;
+}
