@@ -139,7 +139,6 @@ public static class GUI
 public static class Debug
 {
     public static void Log(object message) => Console.Out.WriteLine(message);
-    public static void LogWarning(object message) => Console.Out.WriteLine(message);
     public static void LogError(object message) => Console.Error.WriteLine(message);
     public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
 }
@@ -168,7 +167,6 @@ public static class Resources
         var types = File.ReadAllLines(f).Select(l => l.Trim()).Where(l => l != "").Select(Find).Where(t => t != null);
         return new GameObject(Path.GetFileName(path), false, types.ToArray());
     }
-    public static T Load<T>(string path) where T : Object => Load(path) is GameObject go ? go as T ?? go.GetComponent<T>() : null;
     static Type Find(string n) => new[] { typeof(Object).Assembly }.Concat(AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
         .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
         .FirstOrDefault(t => (t.Name == n || t.FullName == n) && typeof(Component).IsAssignableFrom(t));

@@ -17,7 +17,6 @@ public class Object
     public override bool Equals(object o) => base.Equals(o);
     public override int GetHashCode() => base.GetHashCode();
     public override string ToString() => name + " (" + GetType().FullName + ")";
-    public static Object Instantiate(Object original) => Instantiate<Object>(original);
     public static T Instantiate<T>(T original) where T : Object
     {
         var go = original as GameObject ?? ((Component)(Object)original).gameObject;
@@ -74,8 +73,6 @@ public class GameObject : Object
     public int layer;
     public string tag = "Untagged";
     public Transform transform => (Transform)m_Components[0];
-    public GameObject gameObject => this;
-    public GameObject() : this("GameObject") { }
     public GameObject(string name, params Type[] components) : this(name, true, components) { }
     internal GameObject(string name, bool inScene, Type[] components)
     {
@@ -107,15 +104,6 @@ public class GameObject : Object
     }
     public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
     public Component GetComponent(Type type) => m_Components.FirstOrDefault(type.IsInstanceOfType);
-    public T GetComponentInChildren<T>()
-    {
-        if (!activeInHierarchy) return default;
-        var c = GetComponent<T>();
-        if (c != null) return c;
-        foreach (Transform ch in transform.m_Children.ToArray())
-            if ((c = ch.gameObject.GetComponentInChildren<T>()) != null) return c;
-        return default;
-    }
     public static GameObject FindGameObjectWithTag(string tag) => Engine.s_Objects.FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
     internal GameObject Clone(Dictionary<Object, Object> map, Transform parent)
     {
@@ -157,10 +145,7 @@ public class Component : Object
     public GameObject gameObject => m_GameObject;
     public Transform transform => m_GameObject?.transform;
     public override string name { get => m_GameObject?.name; set => m_GameObject.name = value; }
-    public string tag { get => m_GameObject.tag; set => m_GameObject.tag = value; }
     public T GetComponent<T>() => m_GameObject.GetComponent<T>();
-    public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
-    public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
 }
 public class Behaviour : Component
 {
@@ -190,13 +175,8 @@ public class MonoBehaviour : Behaviour
     {
         if (routine != null) routine.m_Done = true;
     }
-    public void StopAllCoroutines()
-    {
-        foreach (var c in Engine.s_Coroutines) if (c.m_Owner == (object)this) c.m_Done = true;
-    }
 }
-public class YieldInstruction { }
-public sealed class Coroutine : YieldInstruction
+public sealed class Coroutine
 {
     internal MonoBehaviour m_Owner;
     internal IEnumerator m_Routine;
@@ -205,7 +185,7 @@ public sealed class Coroutine : YieldInstruction
     internal double m_Until;
     internal Coroutine m_Wait;
 }
-public sealed class WaitForSeconds : YieldInstruction
+public sealed class WaitForSeconds
 {
     internal float m_Seconds;
     public WaitForSeconds(float seconds) { m_Seconds = seconds; }

@@ -8,7 +8,7 @@ namespace UnityEngine
     {
         Vector3 m_Direction;
         public Vector3 origin { get; set; }
-        public Vector3 direction { get => m_Direction; set => m_Direction = value.normalized; }
+        public Vector3 direction => m_Direction;
         public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; m_Direction = direction.normalized; }
         public Vector3 GetPoint(float distance) => origin + m_Direction * distance;
     }
@@ -16,8 +16,6 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Vector3 point { get; set; }
-        public Vector3 normal { get; set; }
-        public float distance { get; set; }
         public Collider collider { get; internal set; }
         public Transform transform => collider != null ? collider.transform : null;
     }
@@ -27,7 +25,6 @@ namespace UnityEngine
         public Vector3 center { get; set; }
         public Vector3 extents { get; set; }
         public Bounds(Vector3 center, Vector3 size) { this.center = center; extents = size * 0.5f; }
-        public Vector3 size { get => extents * 2f; set => extents = value * 0.5f; }
         public Vector3 min => center - extents;
         public Vector3 max => center + extents;
         public bool Contains(Vector3 p)
@@ -70,16 +67,9 @@ namespace UnityEngine
 
     public enum RigidbodyConstraints
     {
-        None = 0,
-        FreezePositionX = 2,
-        FreezePositionY = 4,
-        FreezePositionZ = 8,
         FreezeRotationX = 16,
         FreezeRotationY = 32,
-        FreezeRotationZ = 64,
-        FreezePosition = 14,
-        FreezeRotation = 112,
-        FreezeAll = 126
+        FreezeRotationZ = 64
     }
 
     public enum ForceMode { Force = 0 }
@@ -107,7 +97,7 @@ namespace UnityEngine
             if (!isKinematic)
             {
                 Vector3 a = m_Force * (1f / mass) + (useGravity ? new Vector3(0, -9.81f, 0) : Vector3.zero);
-                velocity = Free(velocity + a * dt, constraints, 2);
+                velocity += a * dt;
                 transform.position += velocity * dt;
                 angularVelocity = Free(angularVelocity + m_Torque * (1f / mass) * dt, constraints, 16);
                 Vector3 w = angularVelocity;
@@ -160,16 +150,12 @@ namespace UnityEngine
                     far = Math.Min(far, t2);
                 }
                 if (axis < 0 || near > far || near < 0 || near > best) continue;
-                float[] n = new float[3];
-                n[axis] = D[axis] > 0 ? -1 : 1;
                 best = near;
                 found = true;
-                hitInfo = new RaycastHit { point = ray.GetPoint(near), distance = near, collider = b, normal = t.rotation * new Vector3(n[0], n[1], n[2]) };
+                hitInfo = new RaycastHit { point = ray.GetPoint(near), collider = b };
             }
             return found;
         }
-
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) => Raycast(ray, out hitInfo, maxDistance, -1);
 
         public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation, int layerMask)
         {
@@ -186,9 +172,5 @@ namespace UnityEngine
                 if (b.bounds.Intersects(go)) list.Add(b);
             return list.ToArray();
         }
-
-        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation) => OverlapBox(center, halfExtents, orientation, -1);
-
-        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents) => OverlapBox(center, halfExtents, Quaternion.identity, -1);
     }
 }

@@ -70,8 +70,6 @@ public class Transform : Component
             if ((t = t.m_Children.Find(c => c.name == n)) == null) return null;
         return t;
     }
-    public int childCount => m_Children.Count;
-    public Transform GetChild(int index) => m_Children[index];
     public bool IsChildOf(Transform p) => this == p || m_Parent != null && m_Parent.IsChildOf(p);
     public void SetAsFirstSibling()
     {

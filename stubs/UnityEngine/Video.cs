@@ -35,7 +35,6 @@ namespace UnityEngine.Video
         }
         public VideoClip clip { get; set; }
         public RenderTexture targetTexture { get; set; }
-        public bool isLooping { get; set; }
         public bool isPrepared { get; private set; }
         public bool isPlaying { get; private set; }
         public bool isPaused { get; private set; }
@@ -91,10 +90,7 @@ namespace UnityEngine.Video
                 return;
             m_Time = frameCount > 0 ? frameCount - 1 : 0;
             loopPointReached?.Invoke(this);
-            if (isLooping)
-                m_Time = 0;
-            else
-                Stop();
+            Stop();
         }
     }
 }

@@ -84,16 +84,11 @@ namespace XLua
 
         static Type Find(string name) => AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(name)).FirstOrDefault(t => t != null);
 
-        public object[] DoString(string chunk, string chunkName = "chunk", LuaTable env = null)
+        public object[] DoString(string chunk, string chunkName = "chunk")
         {
             int top = L.GetTop();
             if (L.LoadString(chunk, chunkName) == LuaStatus.OK)
             {
-                if (env != null)
-                {
-                    L.RawGetInteger(LuaRegistry.Index, env.r);
-                    L.SetUpValue(-2, 1);
-                }
                 if (L.PCall(0, -1, 0) == LuaStatus.OK)
                 {
                     var r = new object[L.GetTop() - top];

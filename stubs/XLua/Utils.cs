@@ -4,7 +4,7 @@ using XLua.LuaDLL;
 
 namespace XLua
 {
-    public enum LuaTypes { LUA_TNONE = -1, LUA_TNIL, LUA_TBOOLEAN, LUA_TLIGHTUSERDATA, LUA_TNUMBER, LUA_TSTRING, LUA_TTABLE, LUA_TFUNCTION, LUA_TUSERDATA, LUA_TTHREAD }
+    public enum LuaTypes { LUA_TBOOLEAN = 1, LUA_TNUMBER = 3, LUA_TSTRING }
 
     [AttributeUsage(AttributeTargets.Method)]
     public class MonoPInvokeCallbackAttribute : Attribute
