@@ -161,7 +161,7 @@ public static class Program
 
         var body = Go("ForceBody", null, -6, 0.5f, 3).AddComponent<Rigidbody>();
         body.useGravity = false;
-        s.model = Go("TestModelMgr", null, 0, 0, 0).AddComponent<TestModelMgr>();
+        s.model = body.gameObject.AddComponent<TestModelMgr>();
         s.model.target = body;
 
         var videoGo = Go("Video", null, 0, 0, 0);
@@ -217,6 +217,7 @@ public static class Program
             return 2;
         }
         var scene = BuildScene();
+        Engine.Frame(1 / 60f);
         using var env = StartLua(scene);
         try
         {
