@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public class GripperController : MonoBehaviour
@@ -94,34 +96,30 @@ public class GripperController : MonoBehaviour
 
     GameObject FindCatchObj()
     {
-        foreach (GripperItem item in AllItems())
+        List<GameObject> left = TouchObjs(GripperLeftItems);
+        List<GameObject> right = TouchObjs(GripperRightItems);
+        foreach (GameObject obj in left.Concat(right))
         {
-            if (!item.Pickup)
+            if (left.Count(o => o == obj) >= SuccessLNum && right.Count(o => o == obj) >= SuccessRNum)
             {
-                continue;
-            }
-            foreach (GameObject obj in item.GetTouchObjs(transform, m_CatchTr))
-            {
-                if (CountTouch(GripperLeftItems, obj) >= SuccessLNum && CountTouch(GripperRightItems, obj) >= SuccessRNum)
-                {
-                    return obj;
-                }
+                return obj;
             }
         }
         return null;
     }
 
-    int CountTouch(GripperItem[] items, GameObject obj)
+    // Each picking item's touched objects, once per item.
+    List<GameObject> TouchObjs(GripperItem[] items)
     {
-        int n = 0;
+        List<GameObject> objs = new List<GameObject>();
         foreach (GripperItem item in items)
         {
-            if (item.Pickup && item.GetTouchObjs(transform, m_CatchTr).Contains(obj))
+            if (item.Pickup)
             {
-                n++;
+                objs.AddRange(item.GetTouchObjs(transform, m_CatchTr).Distinct());
             }
         }
-        return n;
+        return objs;
     }
 
     public void CheckJZ()
