@@ -372,9 +372,11 @@ public class UAVController : MonoBehaviour
     {
         // Unlike forces, turning is not queued before state 2.
         if (flyState == 0 || flyState == 1) return false;
+        // As with forces, the torque has effect only once the body is non-kinematic.
+        Rg.isKinematic = false;
 
         UavBoxCollider.center = new Vector3(0.06f, 0.43f, 0);
-        UavBoxCollider.size = new Vector3(2.27f, 0.55f, 2.75f);
+        UavBoxCollider.size = new Vector3(2.75f, 0.55f, 2.27f);
 
         if(speed>MaxAngSpeed)
             speed=MaxAngSpeed;
@@ -533,7 +535,9 @@ public class UAVController : MonoBehaviour
     {
         if(m_RenderTex != null)
         {
+            LightingCamera.targetTexture = null;
             m_RenderTex.Release();
+            Destroy(m_RenderTex);
             m_RenderTex = null;
         }
         LightingCamera.enabled = false;

@@ -49,6 +49,10 @@ public class UavTests
         Assert.InRange(e.y, 20, 90);
         Near(0, e.x);
         Near(0, e.z);
+        env.DoString("uav:Stop() uav:StartUav() wait(2)");
+        float y = s.uav.transform.eulerAngles.y;
+        env.DoString("assert(uav:SetUavAngleSpeed(50)) wait(0.5)");
+        Assert.InRange(s.uav.transform.eulerAngles.y - y, 20, 180);
     }
 
     [Fact]

@@ -57,7 +57,11 @@ public class Object
             Engine.Kill(c);
             return;
         }
-        var go = (GameObject)obj;
+        if (obj is not GameObject go)
+        {
+            obj.m_Destroyed = true;
+            return;
+        }
         go.transform.SetParent(null, false);
         go.Kill();
     }
