@@ -16,7 +16,6 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int __CreateInstance(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -29,21 +28,19 @@ namespace XLua.CSObjectWrap
                     // instance is not attached to any GameObject.
                     GripperController gripperController = new GripperController();
                     objectTranslator.Push(L, gripperController);
-                    result = 1;
+                    return 1;
                 }
                 else
                 {
-                    result = XLua.LuaDLL.Lua.luaL_error(L, "invalid arguments to GripperController constructor!");
+                    return XLua.LuaDLL.Lua.luaL_error(L, "invalid arguments to GripperController constructor!");
                 }
             }
             catch (Exception exception)
             {
                 // Every wrapper converts C# exceptions into Lua errors, since letting them cross
-                // the native callback boundary is not allowed; luaL_error does not return
-                // normally, so the assignment only keeps the compiler satisfied.
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                // the native callback boundary is not allowed.
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         public static void __Register(IntPtr L)
@@ -54,32 +51,32 @@ namespace XLua.CSObjectWrap
             // setters; they must match the RegisterFunc calls below, so adding or removing a
             // member means updating these numbers too.
             Utils.BeginObjectRegister(type, L, objectTranslator, 0, 7, 9, 8, -1);
-            Utils.RegisterFunc(L, -3, "ChangeGripperItemsState", _m_ChangeGripperItemsState);
-            Utils.RegisterFunc(L, -3, "OpenJz", _m_OpenJz);
-            Utils.RegisterFunc(L, -3, "CloseJz", _m_CloseJz);
-            Utils.RegisterFunc(L, -3, "CheckJZ", _m_CheckJZ);
-            Utils.RegisterFunc(L, -3, "CalcNowGripperState", _m_CalcNowGripperState);
-            Utils.RegisterFunc(L, -3, "UnLoad", _m_UnLoad);
-            Utils.RegisterFunc(L, -3, "SetAllPickup", _m_SetAllPickup);
-            Utils.RegisterFunc(L, -2, "IsCatch", _g_get_IsCatch);
-            Utils.RegisterFunc(L, -2, "animator", _g_get_animator);
-            Utils.RegisterFunc(L, -2, "GripperRightItems", _g_get_GripperRightItems);
-            Utils.RegisterFunc(L, -2, "GripperLeftItems", _g_get_GripperLeftItems);
-            Utils.RegisterFunc(L, -2, "GripperDelayTime", _g_get_GripperDelayTime);
-            Utils.RegisterFunc(L, -2, "Anilen", _g_get_Anilen);
-            Utils.RegisterFunc(L, -2, "SuccessLNum", _g_get_SuccessLNum);
-            Utils.RegisterFunc(L, -2, "SuccessRNum", _g_get_SuccessRNum);
-            Utils.RegisterFunc(L, -2, "LoadPointTr", _g_get_LoadPointTr);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ChangeGripperItemsState", _m_ChangeGripperItemsState);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OpenJz", _m_OpenJz);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CloseJz", _m_CloseJz);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CheckJZ", _m_CheckJZ);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CalcNowGripperState", _m_CalcNowGripperState);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "UnLoad", _m_UnLoad);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetAllPickup", _m_SetAllPickup);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "IsCatch", _g_get_IsCatch);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "animator", _g_get_animator);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "GripperRightItems", _g_get_GripperRightItems);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "GripperLeftItems", _g_get_GripperLeftItems);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "GripperDelayTime", _g_get_GripperDelayTime);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "Anilen", _g_get_Anilen);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "SuccessLNum", _g_get_SuccessLNum);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "SuccessRNum", _g_get_SuccessRNum);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "LoadPointTr", _g_get_LoadPointTr);
             // Setters are registered for every getter except IsCatch, so IsCatch is read-only from
             // Lua and assigning it from a script is not routed to this class.
-            Utils.RegisterFunc(L, -1, "animator", _s_set_animator);
-            Utils.RegisterFunc(L, -1, "GripperRightItems", _s_set_GripperRightItems);
-            Utils.RegisterFunc(L, -1, "GripperLeftItems", _s_set_GripperLeftItems);
-            Utils.RegisterFunc(L, -1, "GripperDelayTime", _s_set_GripperDelayTime);
-            Utils.RegisterFunc(L, -1, "Anilen", _s_set_Anilen);
-            Utils.RegisterFunc(L, -1, "SuccessLNum", _s_set_SuccessLNum);
-            Utils.RegisterFunc(L, -1, "SuccessRNum", _s_set_SuccessRNum);
-            Utils.RegisterFunc(L, -1, "LoadPointTr", _s_set_LoadPointTr);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "animator", _s_set_animator);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "GripperRightItems", _s_set_GripperRightItems);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "GripperLeftItems", _s_set_GripperLeftItems);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "GripperDelayTime", _s_set_GripperDelayTime);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "Anilen", _s_set_Anilen);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "SuccessLNum", _s_set_SuccessLNum);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "SuccessRNum", _s_set_SuccessRNum);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "LoadPointTr", _s_set_LoadPointTr);
             Utils.EndObjectRegister(type, L, objectTranslator, null, null, null, null, null);
             // One class-level field is registered, the constructor, with no static getters or
             // setters.
@@ -91,7 +88,6 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_ChangeGripperItemsState(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -103,56 +99,52 @@ namespace XLua.CSObjectWrap
                 // empty string from a script count as true, and a missing argument reads as false.
                 bool preTime = XLua.LuaDLL.Lua.lua_toboolean(L, 2);
                 gripperController.ChangeGripperItemsState(preTime);
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_OpenJz(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
-                int num = XLua.LuaDLL.Lua.lua_gettop(L);
+                int paramCount = XLua.LuaDLL.Lua.lua_gettop(L);
                 // Two arguments are accepted only when the second converts to Action<bool>; a
                 // second argument of another type falls through to the error branch instead of
                 // being dropped.
-                if (num == 2 && objectTranslator.Assignable<Action<bool>>(L, 2))
+                if (paramCount == 2 && objectTranslator.Assignable<Action<bool>>(L, 2))
                 {
                     Action<bool> callBack = objectTranslator.GetDelegate<Action<bool>>(L, 2);
                     gripperController.OpenJz(callBack);
-                    result = 0;
+                    return 0;
                 }
-                else if (num == 1)
+                else if (paramCount == 1)
                 {
                     // Called with only the instance, the claw opens with a null callback, so
                     // OpenJz must tolerate having no callback.
                     gripperController.OpenJz(null);
-                    result = 0;
+                    return 0;
                 }
                 else
                 {
-                    result = XLua.LuaDLL.Lua.luaL_error(L, "invalid arguments to GripperController.OpenJz!");
+                    return XLua.LuaDLL.Lua.luaL_error(L, "invalid arguments to GripperController.OpenJz!");
                 }
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_CloseJz(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -162,37 +154,33 @@ namespace XLua.CSObjectWrap
                 // straight to CloseJz.
                 Action<bool> callBack = objectTranslator.GetDelegate<Action<bool>>(L, 2);
                 gripperController.CloseJz(callBack);
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_CheckJZ(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 gripperController.CheckJZ();
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_CalcNowGripperState(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -201,37 +189,33 @@ namespace XLua.CSObjectWrap
                 // was pushed.
                 bool flag = gripperController.CalcNowGripperState();
                 XLua.LuaDLL.Lua.lua_pushboolean(L, flag);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_UnLoad(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 gripperController.UnLoad();
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_SetAllPickup(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -240,37 +224,33 @@ namespace XLua.CSObjectWrap
                 // into false here.
                 bool p= XLua.LuaDLL.Lua.lua_toboolean(L, 2);
                 gripperController.SetAllPickup(p);
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_IsCatch(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 XLua.LuaDLL.Lua.lua_pushboolean(L, gripperController.IsCatch);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_animator(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -279,19 +259,17 @@ namespace XLua.CSObjectWrap
                 // and compare it; a destroyed Unity object may still be pushed as a non-nil
                 // reference.
                 objectTranslator.Push(L, gripperController.animator);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_GripperRightItems(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -299,37 +277,33 @@ namespace XLua.CSObjectWrap
                 // The array reference itself is pushed, so changes made to its elements from Lua
                 // affect the controller's own array.
                 objectTranslator.Push(L, gripperController.GripperRightItems);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_GripperLeftItems(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 objectTranslator.Push(L, gripperController.GripperLeftItems);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_GripperDelayTime(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -337,92 +311,82 @@ namespace XLua.CSObjectWrap
                 // Float fields are widened to double by lua_pushnumber, so scripts may see values
                 // such as 0.1 with float rounding visible.
                 XLua.LuaDLL.Lua.lua_pushnumber(L, gripperController.GripperDelayTime);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_Anilen(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 XLua.LuaDLL.Lua.lua_pushnumber(L, gripperController.Anilen);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_SuccessLNum(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 // SuccessLNum goes through xlua_pushinteger so Lua sees an integer, not a float.
                 XLua.LuaDLL.Lua.xlua_pushinteger(L, gripperController.SuccessLNum);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_SuccessRNum(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 XLua.LuaDLL.Lua.xlua_pushinteger(L, gripperController.SuccessRNum);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_LoadPointTr(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 objectTranslator.Push(L, gripperController.LoadPointTr);
-                result = 1;
+                return 1;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_animator(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -430,19 +394,17 @@ namespace XLua.CSObjectWrap
                 // The cast runs before the assignment, so a failed conversion leaves the current
                 // animator unchanged and reports a Lua error.
                 gripperController.animator = (Animator)objectTranslator.GetObject(L, 2, typeof(Animator));
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_GripperRightItems(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -450,37 +412,33 @@ namespace XLua.CSObjectWrap
                 // The cast throws if GetObject returns something that is not a GripperItem array;
                 // the catch below turns that into a Lua error, leaving the old array in place.
                 gripperController.GripperRightItems = (GripperItem[])objectTranslator.GetObject(L, 2, typeof(GripperItem[]));
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_GripperLeftItems(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 gripperController.GripperLeftItems = (GripperItem[])objectTranslator.GetObject(L, 2, typeof(GripperItem[]));
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_GripperDelayTime(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -489,19 +447,17 @@ namespace XLua.CSObjectWrap
                 // the delay to 0 rather than raising an error; the double is also narrowed to
                 // float.
                 gripperController.GripperDelayTime = (float)XLua.LuaDLL.Lua.lua_tonumber(L, 2);
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_Anilen(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -509,19 +465,17 @@ namespace XLua.CSObjectWrap
                 // As with GripperDelayTime, a non-number from Lua becomes 0 silently, and the
                 // double is cast down to float.
                 gripperController.Anilen = (float)XLua.LuaDLL.Lua.lua_tonumber(L, 2);
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_SuccessLNum(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -529,38 +483,34 @@ namespace XLua.CSObjectWrap
                 // The Lua integer is cast to int, so values outside the int range wrap instead of
                 // failing.
                 gripperController.SuccessLNum = (int)XLua.LuaDLL.Lua.xlua_tointeger(L, 2);
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_SuccessRNum(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
                 GripperController gripperController = (GripperController)objectTranslator.FastGetCSObj(L, 1);
                 // Same narrowing as SuccessLNum: out-of-range integers wrap when cast to int.
                 gripperController.SuccessRNum = (int)XLua.LuaDLL.Lua.xlua_tointeger(L, 2);
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_LoadPointTr(IntPtr L)
         {
-            int result;
             try
             {
                 ObjectTranslator objectTranslator = ObjectTranslatorPool.Instance.Find(L);
@@ -568,13 +518,12 @@ namespace XLua.CSObjectWrap
                 // As with animator, a failed cast is reported as a Lua error and the old load
                 // point is kept.
                 gripperController.LoadPointTr = (Transform)objectTranslator.GetObject(L, 2, typeof(Transform));
-                result = 0;
+                return 0;
             }
             catch (Exception exception)
             {
-                result = XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
+                return XLua.LuaDLL.Lua.luaL_error(L, "c# exception:" + exception);
             }
-            return result;
         }	
 	}
 }

@@ -23,8 +23,8 @@ namespace XLua.CSObjectWrap
 			// methods.
 			Utils.BeginObjectRegister(type, L, translator, 0, 0, 1, 1, -1);
 			
-			Utils.RegisterFunc(L, -2, "Valids", _g_get_Valids);
-            Utils.RegisterFunc(L, -1, "Valids", _s_set_Valids);
+			Utils.RegisterFunc(L, Utils.GETTER_IDX, "Valids", _g_get_Valids);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "Valids", _s_set_Valids);
             
 			
 			Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);

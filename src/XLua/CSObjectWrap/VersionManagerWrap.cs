@@ -24,14 +24,14 @@ namespace XLua.CSObjectWrap
 			// these counts too.
 			Utils.BeginObjectRegister(type, L, translator, 0, 6, 1, 0);
 			
-			Utils.RegisterFunc(L, -3, "SetConfig", _m_SetConfig);
-			Utils.RegisterFunc(L, -3, "Init", _m_Init);
-			Utils.RegisterFunc(L, -3, "CheckVersion", _m_CheckVersion);
-			Utils.RegisterFunc(L, -3, "CheckProgress", _m_CheckProgress);
-			Utils.RegisterFunc(L, -3, "CheckFinish", _m_CheckFinish);
-            Utils.RegisterFunc(L, -3, "StartDown", _m_StartDown);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetConfig", _m_SetConfig);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Init", _m_Init);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "CheckVersion", _m_CheckVersion);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "CheckProgress", _m_CheckProgress);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "CheckFinish", _m_CheckFinish);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "StartDown", _m_StartDown);
 			
-			Utils.RegisterFunc(L, -2, "AppNowResVersionmsg", _g_get_AppNowResVersionmsg);
+			Utils.RegisterFunc(L, Utils.GETTER_IDX, "AppNowResVersionmsg", _g_get_AppNowResVersionmsg);
             
 			
 			Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);

@@ -23,7 +23,7 @@ namespace XLua.CSObjectWrap
 			// field counts are 0.
 			Utils.BeginObjectRegister(type, L, translator, 0, 1, 0, 0);
 			
-			Utils.RegisterFunc(L, -3, "SetEvents", _m_SetEvents);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetEvents", _m_SetEvents);
 			
 			Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
 			
