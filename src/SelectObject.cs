@@ -11,12 +11,12 @@ public class SelectObject : MonoBehaviour
     private bool m_Selected;
     private Camera m_MainCamera;
     private Action<GameObject> m_DelAction;
-    private RaycastHit carHit;
+    private RaycastHit selectHit;
     
-    Vector3 m_CarStartPos;
+    Vector3 m_SelectMousePos;
     private RaycastHit trackHit;
     private float m_lastHitPosY;
-    private string layerMask = "obstacle";
+    private string layerName = "obstacle";
 
     // Start is called before the first frame update
     void Start()
@@ -29,7 +29,7 @@ public class SelectObject : MonoBehaviour
     public void Init(Camera ca,string layer,Action<GameObject>delAction)
     {
         m_MainCamera = ca;
-        layerMask = layer;
+        layerName = layer;
         m_DelAction = delAction;
     }
     // Update is called once per frame
@@ -102,8 +102,8 @@ public class SelectObject : MonoBehaviour
         Ray ray = m_MainCamera.ScreenPointToRay(Input.mousePosition);
         // Selects only when the first hit within 500 units on the given layer is this object
         // itself.
-        bool hasCollider = Physics.Raycast(ray, out carHit, 500, LayerMask.GetMask(layerMask));
-        if(hasCollider && carHit.transform==transform)
+        bool hasCollider = Physics.Raycast(ray, out selectHit, 500, LayerMask.GetMask(layerName));
+        if(hasCollider && selectHit.transform==transform)
         {
             m_Selected = true;
         }
@@ -120,7 +120,7 @@ public class SelectObject : MonoBehaviour
 
             DragRouteAround.I.TargetTr = transform;
             
-            m_CarStartPos = Input.mousePosition;
+            m_SelectMousePos = Input.mousePosition;
             ResetPos();
         }
         
@@ -139,8 +139,8 @@ public class SelectObject : MonoBehaviour
         {
             // The object keeps its own viewport depth, so only x and z follow the mouse here.
             Vector3 curTargetVPos = m_MainCamera.ScreenToViewportPoint(Input.mousePosition);
-            Vector3 carVPos = m_MainCamera.WorldToViewportPoint(transform.position);
-            Vector3 pos = new Vector3(curTargetVPos.x, curTargetVPos.y, carVPos.z);
+            Vector3 objVPos = m_MainCamera.WorldToViewportPoint(transform.position);
+            Vector3 pos = new Vector3(curTargetVPos.x, curTargetVPos.y, objVPos.z);
             pos = m_MainCamera.ViewportToWorldPoint(pos);
             transform.position = new Vector3(pos.x,transform.position.y,pos.z);
             

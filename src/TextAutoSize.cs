@@ -84,20 +84,20 @@ public class TextAutoSize : MonoBehaviour
         }
         
         // Reports the largest sizeDelta over all targets, including axes this call did not set.
-        float grMaxWidth=0;
-        float grMaxHeight=0;
+        float largestWidth=0;
+        float largestHeight=0;
         for (int i = 0; i < rectTransforms.Length; i++)
         {
             if (rectTransforms[i] == null)
                 continue;
 
-            if(rectTransforms[i].sizeDelta.x>grMaxWidth)
+            if(rectTransforms[i].sizeDelta.x>largestWidth)
             {
-                grMaxWidth = rectTransforms[i].sizeDelta.x;
+                largestWidth = rectTransforms[i].sizeDelta.x;
             }
-            if(rectTransforms[i].sizeDelta.y>grMaxHeight)
+            if(rectTransforms[i].sizeDelta.y>largestHeight)
             {
-                grMaxHeight = rectTransforms[i].sizeDelta.y;
+                largestHeight = rectTransforms[i].sizeDelta.y;
             }
         }
 
@@ -105,9 +105,9 @@ public class TextAutoSize : MonoBehaviour
         // Refresh is set.
         lastTextLength = text.text.Length;
         lastFontSize = text.fontSize;
-        onSizeUpdated?.Invoke(new Vector2(grMaxWidth,grMaxHeight));
+        onSizeUpdated?.Invoke(new Vector2(largestWidth,largestHeight));
         Refresh = false;
-        return new Vector2(grMaxWidth,grMaxHeight);
+        return new Vector2(largestWidth,largestHeight);
     }
 
     void Update()

@@ -182,7 +182,7 @@ public class UAVController : MonoBehaviour
     private RaycastHit uavHit;
     private RaycastHit trackHit;
     private float m_lastHitPosY;
-    Vector3 m_CarStartPos;
+    Vector3 m_SelectMousePos;
     // 选择
     void SelectUAV()
     {
@@ -234,7 +234,7 @@ public class UAVController : MonoBehaviour
 
             DragRouteAround.I.TargetTr = transform;
             
-            m_CarStartPos = Input.mousePosition;
+            m_SelectMousePos = Input.mousePosition;
             ResetUav();
             if (m_SelectModelCallBack != null)
             {
